@@ -97,28 +97,28 @@ namespace Yaniv
                 // Both paths are relative to the working directory and must stay in step with the
                 // folders used for the previews below; SavedCardDeck is the key the constructor
                 // matches on when the dialog is reopened.
-                Properties.Settings.Default.CardGameImagePath = @"images\card_decks\default_cards\";
-                Properties.Settings.Default.CardGameImageSkinPath = @"images\card_decks\default_cards\cardSkin.png";
+                Properties.Settings.Default.CardGameImagePath = @"images/card_decks/default_cards/";
+                Properties.Settings.Default.CardGameImageSkinPath = @"images/card_decks/default_cards/cardSkin.png";
                 Properties.Settings.Default.SavedCardDeck = "default";
             }
             if (this.aisleriotRadioButton.Checked)
             {
                 // The three settings are written together so the image path, the card back and the
                 // saved name always describe the same deck.
-                Properties.Settings.Default.CardGameImagePath = @"images\card_decks\aisleriot\";
-                Properties.Settings.Default.CardGameImageSkinPath = @"images\card_decks\aisleriot\cardSkin.png";
+                Properties.Settings.Default.CardGameImagePath = @"images/card_decks/aisleriot/";
+                Properties.Settings.Default.CardGameImageSkinPath = @"images/card_decks/aisleriot/cardSkin.png";
                 Properties.Settings.Default.SavedCardDeck = "aisleriot";
             }
             if (this.joanRadioButton.Checked)
             {
-                Properties.Settings.Default.CardGameImagePath = @"images\card_decks\joan\";
-                Properties.Settings.Default.CardGameImageSkinPath = @"images\card_decks\joan\cardSkin.png";
+                Properties.Settings.Default.CardGameImagePath = @"images/card_decks/joan/";
+                Properties.Settings.Default.CardGameImageSkinPath = @"images/card_decks/joan/cardSkin.png";
                 Properties.Settings.Default.SavedCardDeck = "joan";
             }
             if (this.gortzRadioButton.Checked)
             {
-                Properties.Settings.Default.CardGameImagePath = @"images\card_decks\gortz\";
-                Properties.Settings.Default.CardGameImageSkinPath = @"images\card_decks\gortz\cardSkin.png";
+                Properties.Settings.Default.CardGameImagePath = @"images/card_decks/gortz/";
+                Properties.Settings.Default.CardGameImageSkinPath = @"images/card_decks/gortz/cardSkin.png";
                 Properties.Settings.Default.SavedCardDeck = "gortz";
             }
             if (this.portRadioButton.Checked)
@@ -126,14 +126,14 @@ namespace Yaniv
                 // The saved name "port" differs from the folder name "hard-a-port", so the
                 // constructor's string checks must use "port" while every path uses the folder
                 // name.
-                Properties.Settings.Default.CardGameImagePath = @"images\card_decks\hard-a-port\";
-                Properties.Settings.Default.CardGameImageSkinPath = @"images\card_decks\hard-a-port\cardSkin.png";
+                Properties.Settings.Default.CardGameImagePath = @"images/card_decks/hard-a-port/";
+                Properties.Settings.Default.CardGameImageSkinPath = @"images/card_decks/hard-a-port/cardSkin.png";
                 Properties.Settings.Default.SavedCardDeck = "port";
             }
             if (this.penguinsRadioButton.Checked)
             {
-                Properties.Settings.Default.CardGameImagePath = @"images\card_decks\penguins\";
-                Properties.Settings.Default.CardGameImageSkinPath = @"images\card_decks\penguins\cardSkin.png";
+                Properties.Settings.Default.CardGameImagePath = @"images/card_decks/penguins/";
+                Properties.Settings.Default.CardGameImageSkinPath = @"images/card_decks/penguins/cardSkin.png";
                 Properties.Settings.Default.SavedCardDeck = "penguins";
             }
 
@@ -182,7 +182,7 @@ namespace Yaniv
             // set the back of the card as the card skin
             StringBuilder defaultCardSkinPath = new StringBuilder();
             defaultCardSkinPath.Append(Properties.Settings.Default.AllCardDeckPaths);
-            defaultCardSkinPath.Append(@"default_cards\cardSkin.png");
+            defaultCardSkinPath.Append(@"default_cards/cardSkin.png");
             // The preview root comes from AllCardDeckPaths, which must end with a path separator
             // because the folder name is appended directly. A missing file makes the Bitmap
             // constructor throw, so the form then fails to open.
@@ -191,7 +191,7 @@ namespace Yaniv
             // set the queen of spades
             StringBuilder defaultCardQueenPath = new StringBuilder();
             defaultCardQueenPath.Append(Properties.Settings.Default.AllCardDeckPaths);
-            defaultCardQueenPath.Append(@"default_cards\12s.gif");
+            defaultCardQueenPath.Append(@"default_cards/12s.gif");
             // The default and Aisleriot decks preview the queen (12s), while the other four show
             // the king (13s) in the same box.
             this.defaultQueenPictureBox.Image = new Bitmap(defaultCardQueenPath.ToString());
@@ -199,7 +199,7 @@ namespace Yaniv
             // set the 4 of hearts
             StringBuilder default4HeartPath = new StringBuilder();
             default4HeartPath.Append(Properties.Settings.Default.AllCardDeckPaths);
-            default4HeartPath.Append(@"default_cards\04h.gif");
+            default4HeartPath.Append(@"default_cards/04h.gif");
             this.defaultFourPictureBox.Image = new Bitmap(default4HeartPath.ToString());
         }
 
@@ -210,19 +210,19 @@ namespace Yaniv
             // Each Bitmap keeps its file open for as long as it lives, so these image files stay
             // locked while the form holds them.
             aisleriotCardSkinPath.Append(Properties.Settings.Default.AllCardDeckPaths);
-            aisleriotCardSkinPath.Append(@"aisleriot\cardSkin.png");
+            aisleriotCardSkinPath.Append(@"aisleriot/cardSkin.png");
             this.aisleriotBackPictureBox.Image = new Bitmap(aisleriotCardSkinPath.ToString());
             
             // set the queen of spades
             StringBuilder aisleriotCardQueenPath = new StringBuilder();
             aisleriotCardQueenPath.Append(Properties.Settings.Default.AllCardDeckPaths);
-            aisleriotCardQueenPath.Append(@"aisleriot\12s.gif");
+            aisleriotCardQueenPath.Append(@"aisleriot/12s.gif");
             this.aisleriotQueenPictureBox.Image = new Bitmap(aisleriotCardQueenPath.ToString());
 
             // set the 4 of hearts
             StringBuilder aisleriot4HeartPath = new StringBuilder();
             aisleriot4HeartPath.Append(Properties.Settings.Default.AllCardDeckPaths);
-            aisleriot4HeartPath.Append(@"aisleriot\04h.gif");
+            aisleriot4HeartPath.Append(@"aisleriot/04h.gif");
             this.aisleriotFourPictureBox.Image = new Bitmap(aisleriot4HeartPath.ToString());
         }
 
@@ -231,20 +231,20 @@ namespace Yaniv
             // set the back of the card as the card skin
             StringBuilder joanCardSkinPath = new StringBuilder();
             joanCardSkinPath.Append(Properties.Settings.Default.AllCardDeckPaths);
-            joanCardSkinPath.Append(@"joan\cardSkin.png");
+            joanCardSkinPath.Append(@"joan/cardSkin.png");
             this.joanBackPictureBox.Image = new Bitmap(joanCardSkinPath.ToString());
             
             // set the king of spades
             StringBuilder joanCardQueenPath = new StringBuilder();
             joanCardQueenPath.Append(Properties.Settings.Default.AllCardDeckPaths);
-            joanCardQueenPath.Append(@"joan\13s.gif");
+            joanCardQueenPath.Append(@"joan/13s.gif");
             // The box is named for the queen but this deck previews the king of spades.
             this.joanQueenPictureBox.Image = new Bitmap(joanCardQueenPath.ToString());
 
             // set the 4 of hearts
             StringBuilder joan4HeartPath = new StringBuilder();
             joan4HeartPath.Append(Properties.Settings.Default.AllCardDeckPaths);
-            joan4HeartPath.Append(@"joan\04h.gif");
+            joan4HeartPath.Append(@"joan/04h.gif");
             this.joanFourPictureBox.Image = new Bitmap(joan4HeartPath.ToString());
         }
 
@@ -253,19 +253,19 @@ namespace Yaniv
             // set the back of the card as the card skin
             StringBuilder gortzCardSkinPath = new StringBuilder();
             gortzCardSkinPath.Append(Properties.Settings.Default.AllCardDeckPaths);
-            gortzCardSkinPath.Append(@"gortz\cardSkin.png");
+            gortzCardSkinPath.Append(@"gortz/cardSkin.png");
             this.gortzBackPictureBox.Image = new Bitmap(gortzCardSkinPath.ToString());
             
             // set the king of spades
             StringBuilder gortzCardQueenPath = new StringBuilder();
             gortzCardQueenPath.Append(Properties.Settings.Default.AllCardDeckPaths);
-            gortzCardQueenPath.Append(@"gortz\13s.gif");
+            gortzCardQueenPath.Append(@"gortz/13s.gif");
             this.gortzQueenPictureBox.Image = new Bitmap(gortzCardQueenPath.ToString());
 
             // set the 4 of hearts
             StringBuilder gortz4HeartPath = new StringBuilder();
             gortz4HeartPath.Append(Properties.Settings.Default.AllCardDeckPaths);
-            gortz4HeartPath.Append(@"gortz\04h.gif");
+            gortz4HeartPath.Append(@"gortz/04h.gif");
             this.gortzFourPictureBox.Image = new Bitmap(gortz4HeartPath.ToString());
         }
 
@@ -274,19 +274,19 @@ namespace Yaniv
             // set the back of the card as the card skin
             StringBuilder portCardSkinPath = new StringBuilder();
             portCardSkinPath.Append(Properties.Settings.Default.AllCardDeckPaths);
-            portCardSkinPath.Append(@"hard-a-port\cardSkin.png");
+            portCardSkinPath.Append(@"hard-a-port/cardSkin.png");
             this.portBackPictureBox.Image = new Bitmap(portCardSkinPath.ToString());
             
             // set the king of spades
             StringBuilder portCardQueenPath = new StringBuilder();
             portCardQueenPath.Append(Properties.Settings.Default.AllCardDeckPaths);
-            portCardQueenPath.Append(@"hard-a-port\13s.gif");
+            portCardQueenPath.Append(@"hard-a-port/13s.gif");
             this.portQueenPictureBox.Image = new Bitmap(portCardQueenPath.ToString());
 
             // set the 4 of hearts
             StringBuilder port4HeartPath = new StringBuilder();
             port4HeartPath.Append(Properties.Settings.Default.AllCardDeckPaths);
-            port4HeartPath.Append(@"hard-a-port\04h.gif");
+            port4HeartPath.Append(@"hard-a-port/04h.gif");
             this.portFourPictureBox.Image = new Bitmap(port4HeartPath.ToString());
         }
 
@@ -295,19 +295,19 @@ namespace Yaniv
             // set the back of the card as the card skin
             StringBuilder penguinsCardSkinPath = new StringBuilder();
             penguinsCardSkinPath.Append(Properties.Settings.Default.AllCardDeckPaths);
-            penguinsCardSkinPath.Append(@"penguins\cardSkin.png");
+            penguinsCardSkinPath.Append(@"penguins/cardSkin.png");
             this.penguinsBackPictureBox.Image = new Bitmap(penguinsCardSkinPath.ToString());
             
             // set the king of spades
             StringBuilder penguinsCardQueenPath = new StringBuilder();
             penguinsCardQueenPath.Append(Properties.Settings.Default.AllCardDeckPaths);
-            penguinsCardQueenPath.Append(@"penguins\13s.gif");
+            penguinsCardQueenPath.Append(@"penguins/13s.gif");
             this.penguinsQueenPictureBox.Image = new Bitmap(penguinsCardQueenPath.ToString());
 
             // set the 4 of hearts
             StringBuilder penguins4HeartPath = new StringBuilder();
             penguins4HeartPath.Append(Properties.Settings.Default.AllCardDeckPaths);
-            penguins4HeartPath.Append(@"penguins\04h.gif");
+            penguins4HeartPath.Append(@"penguins/04h.gif");
             this.penguinsFourPictureBox.Image = new Bitmap(penguins4HeartPath.ToString());
         }
     }

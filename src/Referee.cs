@@ -249,8 +249,8 @@ namespace Yaniv
 
         /// <summary>
         /// Returns an array index from 0 to 2 for a computer, or 3 for the human. The caller is an
-        /// array index, so scores are read at caller + 1. The human is compared with the caller's
-        /// score, not with the nominee found in the loop.
+        /// array index, so scores are read at caller + 1. The human is compared with the nominee
+        /// found in the loop.
         /// </summary>
         public static int computerCalledYaniv(int comp_called_yaniv)
         {
@@ -275,7 +275,7 @@ namespace Yaniv
 
             // Has the human got a lower score than current nomination?
             // if so, return 3 as we will nominate the human
-            if (getHumanHandScore() <= getComputerHandScore(comp_called_yaniv + 1))
+            if (getHumanHandScore() <= getComputerHandScore(curr_nomination + 1))
             {
                 return 3;
             }

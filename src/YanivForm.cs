@@ -279,18 +279,14 @@ namespace Yaniv
                 MessageBox.Show("You Must Select A Card If You Want To Pick Up From Discard Pile!");
             else
             {
-                //ONLY ONE OPTION SO DISABLE OTHER BUTTONS
-                drawButton.Enabled = false;
-                selectButton.Enabled = false;
-                discardListBox.Enabled = false;
-
                 //GET THE CARD SELECTED
-                string s = null;
+                int chosen = 0;
                 // Select box index i is assumed to line up with discardListBox item i, because
                 // both are filled from temp in the same order.
                 for (int i = 0; i < 5; i++)
                     if (discardSelectPictureBox[i].Visible)
-                        s = discardListBox.Items[i].ToString();
+                        chosen = i;
+                string s = discardListBox.Items[chosen].ToString();
 
                 // The card is rebuilt from its list box text, so Card(string) must accept the
                 // format that Card.ToString writes.
@@ -308,7 +304,7 @@ namespace Yaniv
                 //IF THEY DISCARDED A STRAIGHT THEN YOU MUST SELECT THE END 
                 if (ErrorChecker.isStraight(h))
                 {
-                    if (discardListBox.SelectedIndex == 0 || discardListBox.SelectedIndex == discardListBox.Items.Count-1)
+                    if (chosen == 0 || chosen == discardListBox.Items.Count-1)
                     {
                         goodSelection = true;
                     }
@@ -320,6 +316,10 @@ namespace Yaniv
                 }
                 if (goodSelection)
                 {
+                    //ONLY ONE OPTION SO DISABLE OTHER BUTTONS
+                    drawButton.Enabled = false;
+                    selectButton.Enabled = false;
+                    discardListBox.Enabled = false;
 
                     //ADD POINTS TO PLAYER SCORE AND UPDATE UI
                     Referee.addCardtoHuman(c);
@@ -1191,25 +1191,25 @@ namespace Yaniv
             SoundPlayer sp = new SoundPlayer();
             // Relative path, resolved against the process working directory. SoundPlayer.Play
             // returns immediately, so the following MessageBox shows while the sound plays.
-            sp.SoundLocation = @"Resouces\boo.wav";
+            sp.SoundLocation = @"Resouces/boo.wav";
             sp.Play();
         }
         public void playAPPLAUSE()
         {
             SoundPlayer sp = new SoundPlayer();
-            sp.SoundLocation = @"Resouces\applause.wav";
+            sp.SoundLocation = @"Resouces/applause.wav";
             sp.Play();
         }
         public void playTADA()
         {
             SoundPlayer sp = new SoundPlayer();
-            sp.SoundLocation = @"Resouces\ta_da.wav";
+            sp.SoundLocation = @"Resouces/ta_da.wav";
             sp.Play();
         }
         public void playWAHWAH()
         {
             SoundPlayer sp = new SoundPlayer();
-            sp.SoundLocation = @"Resouces\wah_wah.wav";
+            sp.SoundLocation = @"Resouces/wah_wah.wav";
             sp.Play();
         }
 
