@@ -47,7 +47,7 @@ namespace Yaniv.Tests
                 Assert.Equal(5, Referee.getHumanHandCount());
                 for (int n = 1; n <= 3; n++)
                     Assert.Equal(5, Referee.getComputerHandCount(n));
-                Assert.Equal(1, Table.Get<ListBox>(form, "discardListBox").Items.Count);
+                Assert.Single(Table.Get<ListBox>(form, "discardListBox").Items);
                 Assert.Equal(ErrorChecker.addCardPoints(Referee.getHumanHand()).ToString(), Table.Get<TextBox>(form, "playerPointsTextBox").Text);
             }
         }

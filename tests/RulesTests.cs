@@ -148,6 +148,9 @@ namespace Yaniv.Tests
                 Assert.False(Referee.humanHasYaniv());
                 Assert.False(Referee.computerHasYaniv(0));
                 Assert.True(Referee.computerHasYaniv(1));
+
+                Table.Hands(form, "D5 HA", HighHands, HighHands, HighHands);
+                Assert.True(Referee.humanHasYaniv());
             }
         }
 
