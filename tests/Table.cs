@@ -56,11 +56,6 @@ namespace Yaniv.Tests
             return (T)form.Controls.Find(name, true)[0];
         }
 
-        public static object Field(object form, string name)
-        {
-            return form.GetType().GetField(name, Any).GetValue(form);
-        }
-
         public static void SetField(object form, string name, object value)
         {
             form.GetType().GetField(name, Any).SetValue(form, value);
