@@ -10,7 +10,7 @@ namespace Yaniv.Tests
     /// </summary>
     public class JobsTests
     {
-        private const string HighHands = "SK HQ DJ C10 S9";
+        internal const string HighHands = "SK HQ DJ C10 S9";
 
         [Fact]
         public void Start_ShowsOptionsThenGameWithSavedNamesAndLimit()

@@ -10,7 +10,7 @@ namespace Yaniv.Tests
     /// </summary>
     public class RulesTests
     {
-        private const string HighHands = "SK HQ DJ C10 S9";
+        private const string HighHands = JobsTests.HighHands;
 
         private static Hand Cards(string codes)
         {
