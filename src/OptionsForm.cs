@@ -164,6 +164,17 @@ namespace Yaniv
         }
 
         /// <summary>
+        /// Releases the preview bitmaps, and so their files, once the dialog closes.
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            foreach (Control c in groupBox4.Controls)
+                if (c is PictureBox && ((PictureBox)c).Image != null)
+                    ((PictureBox)c).Image.Dispose();
+            base.OnFormClosed(e);
+        }
+
+        /// <summary>
         /// Every preview is loaded on opening, whichever deck is saved, so all six deck folders
         /// must exist with their preview files.
         /// </summary>

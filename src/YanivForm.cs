@@ -520,8 +520,8 @@ namespace Yaniv
 
             PictureBox[] pb = new PictureBox[5];
 
-            //GET CARD IMAGE SKIN FROM SETTINGS
-            Image i = Image.FromFile(Properties.Settings.Default.CardGameImageSkinPath);
+            //CARD IMAGE SKIN ALREADY LOADED FROM SETTINGS FOR THE DECK
+            Image i = deckCard1PictureBox.Image;
 
             if (comp_num == 1)
                 pb = computer1PictureBox;
@@ -753,7 +753,7 @@ namespace Yaniv
                 fileName.Insert(0, ImageRoot);
                 pb.Image = new Bitmap(fileName.ToString());
             }
-            catch (ArgumentOutOfRangeException)
+            catch (ArgumentException)
             {
                 MessageBox.Show("Card images are not loading correctly.  Make sure all card images are in the right location.");
             }

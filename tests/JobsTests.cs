@@ -49,6 +49,10 @@ namespace Yaniv.Tests
                     Assert.Equal(5, Referee.getComputerHandCount(n));
                 Assert.Single(Table.Get<ListBox>(form, "discardListBox").Items);
                 Assert.Equal(ErrorChecker.addCardPoints(Referee.getHumanHand()).ToString(), Table.Get<TextBox>(form, "playerPointsTextBox").Text);
+
+                Properties.Settings.Default.CardGameImagePath = "images/card_decks/missing/";
+                Assert.Contains("Card images are not loading correctly.  Make sure all card images are in the right location.",
+                    Table.Messages(() => form.updateHumanCardUI()));
             }
         }
 
