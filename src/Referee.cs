@@ -70,8 +70,8 @@ namespace Yaniv
         /// </summary>
         public static void computerPickUp(int comp_num, Hand discard_cards)
         {
-            string ded = computer[comp_num].DrawTactic;
-            if (ded == "draw")
+            string tactic = computer[comp_num].DrawTactic;
+            if (tactic == "draw")
                 computerDraw(comp_num);
             else
                 computerSelectFromDiscard(comp_num, int.Parse(computer[comp_num].DrawTactic), discard_cards);

@@ -25,7 +25,7 @@ namespace Yaniv
         /// throwButton_Click, computerPlay and updateFirstFlopUI replace it, and the discard list
         /// box and picture boxes are rebuilt from it.
         /// </summary>
-        private Hand temp;
+        private Hand thrownCards;
         /// <summary>
         /// True only from dealButton_Click until the end of the first computerPlay. While it is
         /// set, computerPlay starts at global_winner rather than at the first computer.
@@ -75,7 +75,7 @@ namespace Yaniv
         private void initializeGame()
         {
             Referee.clearAllTotalPoints();
-            temp = new Hand();
+            thrownCards = new Hand();
 
             //get player names from settings
             playerNames = new String[] { Properties.Settings.Default.Computer1Name,
@@ -117,10 +117,10 @@ namespace Yaniv
             try
             {
                 // One Image instance is shared by all three deck boxes.
-                Image _skinImage = Image.FromFile(Properties.Settings.Default.CardGameImageSkinPath);
-                deckCard1PictureBox.Image = _skinImage;
-                deckCard2PictureBox.Image = _skinImage;
-                deckCard3PictureBox.Image = _skinImage;
+                Image skinImage = Image.FromFile(Properties.Settings.Default.CardGameImageSkinPath);
+                deckCard1PictureBox.Image = skinImage;
+                deckCard2PictureBox.Image = skinImage;
+                deckCard3PictureBox.Image = skinImage;
             }
             catch (OutOfMemoryException)
             {
@@ -195,14 +195,14 @@ namespace Yaniv
             else
             {
                 // Stored before validation so undoButton_Click can return these cards. After a
-                // valid throw, updateThrownCardsUI draws from temp.
-                temp = s;
+                // valid throw, updateThrownCardsUI draws from thrownCards.
+                thrownCards = s;
 
                 //CHECK THAT CARDS ARE VALID TO THROW
                 if (ErrorChecker.acceptableThrow(s))
                 {       
                     // The throw is recorded only after ErrorChecker accepts it. On rejection the
-                    // hand and the previous temp display stay as they were.
+                    // hand and the previous thrownCards display stay as they were.
                     Referee.humanThrow(s);
                     throwButton.Enabled = false;
                     yanivButton.Enabled = false;
@@ -282,7 +282,7 @@ namespace Yaniv
                 //GET THE CARD SELECTED
                 int chosen = 0;
                 // Select box index i is assumed to line up with discardListBox item i, because
-                // both are filled from temp in the same order.
+                // both are filled from thrownCards in the same order.
                 for (int i = 0; i < 5; i++)
                     if (discardSelectPictureBox[i].Visible)
                         chosen = i;
@@ -331,7 +331,7 @@ namespace Yaniv
                     Application.DoEvents();
                     Thread.Sleep(Properties.Settings.Default.GameSpeed);
                     Application.DoEvents();
-                    // The pile becomes the human's own throw (temp) only after the pickup, so the
+                    // The pile becomes the human's own throw (thrownCards) only after the pickup, so the
                     // card just taken came from the previous pile.
                     thrownToDiscard();
                     clearThrownUI();
@@ -380,7 +380,7 @@ namespace Yaniv
             updateComputerUI(2);
             updateComputerUI(3);
             // Must run after Referee.dealCards, because it draws the first discard card from the
-            // same deck and resets temp to that single card.
+            // same deck and resets thrownCards to that single card.
             updateFirstFlopUI();
             deal_round = true;
             beginRound();   
@@ -397,10 +397,10 @@ namespace Yaniv
         {
             //REMOVE CARDS FROM DISCARD HAND, PUT THEM BACK IN PLAYER HAND AND UPDATE DISCARD LISTBOX
             //adjust player hand and points
-            for (int i = 0; i < temp.Count; i++)
+            for (int i = 0; i < thrownCards.Count; i++)
             {
-                Referee.addCardtoHuman(temp[i]); //put card back in player hand
-                Referee.addHumanPoints(temp[i].PointVal); //adjust points before throw
+                Referee.addCardtoHuman(thrownCards[i]); //put card back in player hand
+                Referee.addHumanPoints(thrownCards[i].PointVal); //adjust points before throw
             }
             updateHumanCardUI();
             clearThrownUI();
@@ -416,7 +416,7 @@ namespace Yaniv
             throwButton.Enabled = true;
             throwButton.Visible = true;
             // Emptied so the undone cards are not drawn or undone again as the current throw.
-            temp.Clear();
+            thrownCards.Clear();
 
         }
 
@@ -549,15 +549,15 @@ namespace Yaniv
         public void thrownToDiscard()
         {
             //ADD DISCARDED CARDS TO DISCARD CARD UI
-            for (int i = temp.Count - 1; i >= 0; i--)
+            for (int i = thrownCards.Count - 1; i >= 0; i--)
             {
-                LoadCard(discardPictureBox[i], temp[i]);
+                LoadCard(discardPictureBox[i], thrownCards[i]);
                 discardPictureBox[i].Visible = true;
                 discardPictureBox[i].BringToFront();
             }
-            // Slots past the end of temp are hidden so cards from a larger earlier throw do not
+            // Slots past the end of thrownCards are hidden so cards from a larger earlier throw do not
             // remain on screen.
-            for (int i = temp.Count; i < 5; i++)
+            for (int i = thrownCards.Count; i < 5; i++)
             {
                 discardPictureBox[i].Visible = false;
             }
@@ -580,22 +580,22 @@ namespace Yaniv
         {
             discardListBox.Items.Clear();
             //PLACE THROWN CARDS IN DISCARD LISTBOX
-            for (int i = 0; i < temp.Count; i++)
+            for (int i = 0; i < thrownCards.Count; i++)
             {
-                discardListBox.Items.Add(temp[i].ToString());
+                discardListBox.Items.Add(thrownCards[i].ToString());
             }
         }
 
         public void updateThrownCardsUI()
         {
             //ADD DISCARDED CARDS TO THROW CARD UI
-            for (int i = temp.Count - 1; i >= 0; i--)
+            for (int i = thrownCards.Count - 1; i >= 0; i--)
             {
-                LoadCard(throwCardsPictureBox[i], temp[i]);
+                LoadCard(throwCardsPictureBox[i], thrownCards[i]);
                 throwCardsPictureBox[i].Visible = true;
                 throwCardsPictureBox[i].BringToFront();
             }
-            for (int i = temp.Count; i < 5; i++)
+            for (int i = thrownCards.Count; i < 5; i++)
             {
                 throwCardsPictureBox[i].Visible = false;
             }
@@ -653,8 +653,8 @@ namespace Yaniv
             LoadCard(discardPictureBox1, c);
             discardPictureBox1.Visible = true;
             discardPictureBox1.BringToFront();
-            temp.Clear();
-            temp.Add(c);
+            thrownCards.Clear();
+            thrownCards.Add(c);
             // The Card object itself is added rather than its ToString text. Later reads call
             // ToString on it, so the stored text matches.
             discardListBox.Items.Add(c);
@@ -951,10 +951,10 @@ namespace Yaniv
                         else
                         {
                             Thread.Sleep(Properties.Settings.Default.GameSpeed);
-                            // The computer throws on top of temp and the returned hand becomes the
-                            // new temp. The discard list box still shows the previous throw, and
+                            // The computer throws on top of thrownCards and the returned hand becomes the
+                            // new thrownCards. The discard list box still shows the previous throw, and
                             // that is the pile passed to computerPickUp.
-                            temp = Referee.computerThrow(i,temp);
+                            thrownCards = Referee.computerThrow(i,thrownCards);
                             updateComputerHandListBox(i+1);
                             updateComputerUI(i+1);
                             updateThrownCardsUI();

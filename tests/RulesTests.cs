@@ -190,7 +190,7 @@ namespace Yaniv.Tests
         {
             using (YanivForm form = Table.NewRound())
             {
-                Table.SetField(form, "temp", Cards("C3 C4 C5"));
+                Table.SetField(form, "thrownCards", Cards("C3 C4 C5"));
                 form.thrownToDiscard();
                 Table.Hands(form, "H4 SK H3 D9 H5", HighHands, HighHands, HighHands);
                 JobsTests.Throw(form, 2);
