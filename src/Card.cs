@@ -99,7 +99,7 @@ namespace Yaniv
         {
             get
             {
-                switch ((faceVal).ToString())
+                switch (faceVal.ToString())
                 {
                     case "Two": // 2
                         return 2;
@@ -141,7 +141,7 @@ namespace Yaniv
         {
             get
             {
-                switch ((faceVal).ToString())
+                switch (faceVal.ToString())
                 {
                     case "Two": // 2
                         return 2;

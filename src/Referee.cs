@@ -74,7 +74,7 @@ namespace Yaniv
             if (tactic == "draw")
                 computerDraw(comp_num);
             else
-                computerSelectFromDiscard(comp_num, int.Parse(computer[comp_num].DrawTactic), discard_cards);
+                computerSelectFromDiscard(comp_num, int.Parse(tactic), discard_cards);
         }
 
         /// <summary>
@@ -131,8 +131,7 @@ namespace Yaniv
             Random rand = new Random();
             Random rand2 = new Random(rand.Next() + deck.Count());
             int random_index = rand2.Next(deck.Count());
-            Card drawn_card = deck.Draw(random_index);
-            return drawn_card;
+            return deck.Draw(random_index);
         }
 
         public static void endOfRound(int winner)
@@ -254,11 +253,6 @@ namespace Yaniv
         /// </summary>
         public static int computerCalledYaniv(int comp_called_yaniv)
         {
-            int humanTotal = getHumanHandScore();
-            int comp1Total = getComputerHandScore(1);
-            int comp2Total = getComputerHandScore(2);
-            int comp3Total = getComputerHandScore(3);
-            int curr_lowestCompTotal = getComputerHandScore(comp_called_yaniv);
             int curr_nomination = comp_called_yaniv;
 
             // If Yaniv caller's opponents are in and have a lower score,
@@ -269,7 +263,6 @@ namespace Yaniv
                     if (getComputerHandScore(curr_nomination + 1) >= getComputerHandScore(i + 1))
                     {
                         curr_nomination = i;
-                        curr_lowestCompTotal = getComputerHandScore(i);
                     }
             }
 

@@ -180,30 +180,28 @@ namespace Yaniv
         //THROW BUTTON - PLAYER THROWS CARDS
         private void throwButton_Click(object sender, EventArgs e)
         {
-            Hand holder = new Hand();
+            Hand selected = new Hand();
             Hand h = Referee.getHumanHand();
 
             //ADD SELECTED CARDS TO A HAND OBJECT TO REMOVE FROM PLAYER HAND
             for (int i = 0; i < 5; i++)
                 if (playerCardsSelectPictureBox[i].Enabled)
-                    holder.Add(h[i]);
+                    selected.Add(h[i]);
 
-            Hand s = holder;
-
-            if (s.Count == 0)
+            if (selected.Count == 0)
                 MessageBox.Show("You Must Select At Least One Card!");              
             else
             {
                 // Stored before validation so undoButton_Click can return these cards. After a
                 // valid throw, updateThrownCardsUI draws from thrownCards.
-                thrownCards = s;
+                thrownCards = selected;
 
                 //CHECK THAT CARDS ARE VALID TO THROW
-                if (ErrorChecker.acceptableThrow(s))
+                if (ErrorChecker.acceptableThrow(selected))
                 {       
                     // The throw is recorded only after ErrorChecker accepts it. On rejection the
                     // hand and the previous thrownCards display stay as they were.
-                    Referee.humanThrow(s);
+                    Referee.humanThrow(selected);
                     throwButton.Enabled = false;
                     yanivButton.Enabled = false;
                     selectButton.Enabled = true;
@@ -443,12 +441,9 @@ namespace Yaniv
         //UPDATE UI AT END OF RUND TO SHOW COMPUTER CARDS
         private void showCompCards()
         {
-            Hand h = new Hand();
-            h = Referee.getComputerHand(1);
-            Hand h2 = new Hand();
-            h2 = Referee.getComputerHand(2);
-            Hand h3 = new Hand();
-            h3 = Referee.getComputerHand(3);
+            Hand h = Referee.getComputerHand(1);
+            Hand h2 = Referee.getComputerHand(2);
+            Hand h3 = Referee.getComputerHand(3);
 
             //COMPUTER 1
             int j = 4;
@@ -607,24 +602,21 @@ namespace Yaniv
             if (comp_num == 1)
             {
                 computer1CardsListBox.Items.Clear();
-                Hand h = new Hand();
-                h = Referee.getComputerHand(comp_num);
+                Hand h = Referee.getComputerHand(comp_num);
                 for (int i = 0; i < h.Count; i++)
                     computer1CardsListBox.Items.Add(h[i].ToString());
             }
             if (comp_num == 2)
             {
                 computer2CardsListBox.Items.Clear();
-                Hand h = new Hand();
-                h = Referee.getComputerHand(comp_num);
+                Hand h = Referee.getComputerHand(comp_num);
                 for (int i = 0; i < h.Count; i++)
                     computer2CardsListBox.Items.Add(h[i].ToString());
             }
             if (comp_num == 3)
             {
                 computer3CardsListBox.Items.Clear();
-                Hand h = new Hand();
-                h = Referee.getComputerHand(comp_num);
+                Hand h = Referee.getComputerHand(comp_num);
                 for (int i = 0; i < h.Count; i++)
                     computer3CardsListBox.Items.Add(h[i].ToString());
             }
@@ -662,8 +654,7 @@ namespace Yaniv
 
         public void updateHumanCardUI()
         {
-            Hand h = new Hand();
-            h = Referee.getHumanHand();
+            Hand h = Referee.getHumanHand();
 
             //DISPLAY HUMAN CARDS IN PICTURE BOX AND MAKE INVISIBLE IF NOT IN USE
             for (int i = h.Count - 1; i >= 0; i--)
@@ -749,8 +740,7 @@ namespace Yaniv
                         break;
                 }
                 fileName.Append(Properties.Settings.Default.CardGameImageExtension);
-                string ImageRoot = Properties.Settings.Default.CardGameImagePath;
-                fileName.Insert(0, ImageRoot);
+                fileName.Insert(0, Properties.Settings.Default.CardGameImagePath);
                 pb.Image = new Bitmap(fileName.ToString());
             }
             catch (ArgumentException)
